@@ -33,6 +33,17 @@ namespace StardewValley
             dialogueFont = new SpriteFont(new Texture2D(GraphicsDevice, 11, 1), glyphs, cropping, new List<char>("0123456789:"), 1, 0, kerning, null);
             onScreenMenus = new List<IClickableMenu> { new DayTimeMoneyBox() };
         }
+
+        protected override void Draw(GameTime gameTime)
+        {
+            GraphicsDevice.Clear(Color.CornflowerBlue);
+            spriteBatch.Begin();
+            foreach (var menu in onScreenMenus)
+            {
+                menu.draw(spriteBatch);
+            }
+            spriteBatch.End();
+        }
     }
 
     public static class Utility
