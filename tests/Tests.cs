@@ -25,7 +25,7 @@ public class ClockTests
         }
         Game1.spriteBatch.End();
         var pixels = new Color[5];
-        game.GraphicsDevice.GetBackBufferData(new Rectangle(176, 133, 5, 1), pixels, 0, 5);
+        game.GraphicsDevice.GetBackBufferData(new Rectangle(175, 133, 5, 1), pixels, 0, 5);
         Assert.Equal(2, Game1.onScreenMenus.Count);
         Assert.Equal("01:30", new string(pixels.Select(p => (char)p.R).ToArray()));
     }
