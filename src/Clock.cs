@@ -35,8 +35,8 @@ namespace Alriro.Mods.MilitaryTime
             Vector2 basePos = TimeBox.position + new Vector2(-20, -9);
             Vector2 timePanel = TimeBox.position + new Vector2(108, 115);
 
-            Vector2 clockOffset = Game1.dialogueFont.MeasureString(time);
-            Vector2 clockCenter = new Vector2((float)(SourceRect.X * 0.55 - (clockOffset.X / 2)), (float)(SourceRect.Y * 0.31 - (clockOffset.Y / 2)));
+            Vector2 timeSize = Game1.dialogueFont.MeasureString(time);
+            Vector2 clockCenter = new Vector2((float)(SourceRect.X * 0.55 - (timeSize.X / 2)), (float)(SourceRect.Y * 0.31 - (timeSize.Y / 2)));
 
             //new clock background
             spriteBatch.Draw(Game1.mouseCursors, timePanel, SourceRect, Color.White, 0f, Vector2.Zero, 4f, SpriteEffects.None, 0.9f);
